@@ -17,10 +17,6 @@ using Telerik.WinControls.Primitives;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.Layouts;
 
-using clsCommon;
-using clsLang;
-using clsGlobal;
-using clsSQLite;
 
 namespace FolderProtect
 {

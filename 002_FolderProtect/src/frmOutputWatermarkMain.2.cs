@@ -12,16 +12,12 @@ using System.Data.SQLite;
 
 using Microsoft.VisualBasic.PowerPacks;
 
-using LicSpider;
-using clsExp;
-using clsMask;
 
 using WaitForms;
 
 
 using Newtonsoft.Json.Linq;
 
-using DocumentFormat.OpenXml.Presentation;
 
 
 

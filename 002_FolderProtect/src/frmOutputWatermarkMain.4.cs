@@ -12,15 +12,10 @@ using FolderProtect.clsGlobal;
 using FolderProtect.clsCommon;
 using System.Threading;
 using System.Security.Principal;
-using FolderProtect.DrivePatch;
 using Telerik.WinControls.UI.Data;
-using clsToggleButtonColors;
 using WaitForms;
 
-using WatermarkDLL;
 
-using public_json_api;
-using public_json_api_list;
 
 using FolderProtect.clsLog;
 using FolderProtect.clsLang;

@@ -11,7 +11,6 @@ using ThreadState = System.Threading.ThreadState;
 using ToolTip = System.Windows.Forms.ToolTip;
 using System.Security.Principal;
 
-using WordDocument = DocumentFormat.OpenXml.Packaging.WordprocessingDocument;
 using System.Runtime.CompilerServices;
 
 #endregion //Imports

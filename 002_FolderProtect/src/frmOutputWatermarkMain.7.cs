@@ -4,8 +4,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing;
 using Telerik.WinControls.UI;
 using WaitForms;
-using FolderProtect.Class;
-using FolderProtect.Data;
 using BannerDesigner;
 using System.Web.UI;
 

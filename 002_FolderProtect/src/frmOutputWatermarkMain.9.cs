@@ -18,23 +18,6 @@ namespace FolderProtect
     public partial class frmOutputWatermarkMain : Telerik.WinControls.UI.RadForm, IMyOutputWatermarkCloseInterface
     {
 
-        /// <summary>
-        /// Source for every value written by CreateJSONFileForWatermark. The method reads its
-        /// image, text and QR members without checking them first.
-        /// </summary>
-        private TypeOutputWatermark wm_data;
-
-        /// <summary>
-        /// Must be set before CreateJSONFileForWatermark runs. The method calls ConvertToJSON and
-        /// ShowMyMessageBox on it with no null check.
-        /// </summary>
-        private clsCommon.main  refCommon = null;
-        /// <summary>
-        /// Must be set before CreateJSONFileForWatermark can reach its failure branch, which writes
-        /// to this log with no null check.
-        /// </summary>
-        private clsLog.main     refLog = null;
-
         //Create JSON file for WATERMARK.
         private bool CreateJSONFileForWatermark( string szJsonFile )
         {

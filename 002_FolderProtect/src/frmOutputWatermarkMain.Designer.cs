@@ -13,7 +13,6 @@ using Telerik.WinControls.Themes;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls.UI.Export;
-using ERP.Classes;
 
 
 namespace FolderProtect

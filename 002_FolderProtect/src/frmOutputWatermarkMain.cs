@@ -13,7 +13,6 @@ using Microsoft.VisualBasic.PowerPacks;
 using Newtonsoft.Json;
 using System.Web;
 using Microsoft.Win32;
-using BannerDesigner.Core.Helpers;
 using Ionic.Zip;
 
 namespace FolderProtect
