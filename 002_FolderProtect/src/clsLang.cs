@@ -40,7 +40,7 @@ namespace FolderProtect.clsLang
         public static string msg_movetotray = "Move to tray";
         public static string msg_exit = "Exit";
         public static string msg_tray_viewconsole = "Open console";
-        public static string msg_folder_start_minimized = "Output Watermark has started and is running in the notification area.\nDouble-click its icon there to open the console.";
+        public static string msg_folder_start_minimized = "Output Watermark has started and is running in the notification area.\nOpen the console from its icon's menu there.";
         public static string msg_not_shown_again = "Don't show this again";
 
         /* Main menu */
