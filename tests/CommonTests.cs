@@ -77,7 +77,7 @@ namespace FolderProtect.Tests
         }
 
         [Fact]
-        public void ShortcutsResolveToTheirLocalTargetAndOtherFilesToNothing()
+        public void LinksResolveToTheirTargetAndOtherFilesToNothing()
         {
             string lnk = Path.Combine(DataFolder, "tool.lnk");
             File.WriteAllBytes(lnk, ShellLink("C:\\Tools\\tool.exe"));
@@ -89,6 +89,9 @@ namespace FolderProtect.Tests
             string exe = Path.Combine(DataFolder, "plain.exe");
             File.WriteAllText(exe, "MZ");
             Assert.Equal("", common.GetTargetPathName(exe));
+            string redirect = Path.Combine(DataFolder, "redirect.exe");
+            System.Diagnostics.Process.Start("ln", "-sf " + exe + " " + redirect).WaitForExit();
+            Assert.Equal(exe, common.GetTargetPathName(redirect));
             target = "unchanged";
             Assert.False(common.GetShortcutPath(exe, ref target));
             Assert.Equal("unchanged", target);

@@ -283,15 +283,47 @@ namespace FolderProtect.clsCommon
             }
         }
 
+        [DllImport("libc", SetLastError = true)]
+        private static extern IntPtr readlink(string szPath, byte[] buffer, IntPtr dwSize);
+
+        [DllImport("kernel32.dll", CharSet = CharSet.Unicode, SetLastError = true)]
+        private static extern int GetFinalPathNameByHandle(Microsoft.Win32.SafeHandles.SafeFileHandle hFile, StringBuilder sbPath, int dwSize, int dwFlags);
+
         /// <summary>
-        /// The target of a shortcut, or "" when the path is no link.
+        /// The target of a link: a shortcut, or a file that redirects to another (a symbolic link
+        /// or other reparse point). "" when the path is no link.
         /// </summary>
         public string GetTargetPathName(string szPath)
         {
             string szTarget = "";
-            if (Path.GetExtension(szPath).Equals(".lnk", StringComparison.OrdinalIgnoreCase) && GetShortcutPath(szPath, ref szTarget))
-                return szTarget;
-            return "";
+            try
+            {
+                if (Path.GetExtension(szPath).Equals(".lnk", StringComparison.OrdinalIgnoreCase))
+                    return GetShortcutPath(szPath, ref szTarget) ? szTarget : "";
+                if ((File.GetAttributes(szPath) & FileAttributes.ReparsePoint) == 0)
+                    return "";
+
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                {
+                    using (FileStream fs = new FileStream(szPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                    {
+                        StringBuilder sb = new StringBuilder(1024);
+                        if (GetFinalPathNameByHandle(fs.SafeFileHandle, sb, sb.Capacity, 0) > 0)
+                            szTarget = sb.ToString().Replace("\\\\?\\", "");
+                    }
+                }
+                else
+                {
+                    byte[] buffer = new byte[4096];
+                    int nLength = (int)readlink(szPath, buffer, (IntPtr)buffer.Length);
+                    if (nLength > 0)
+                        szTarget = Path.Combine(Path.GetDirectoryName(szPath), Encoding.UTF8.GetString(buffer, 0, nLength));
+                }
+            }
+            catch (Exception)
+            {
+            }
+            return szTarget;
         }
 
         #endregion
