@@ -23,7 +23,6 @@ namespace WaitForms
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.ControlBox = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
         }
 
         public new void Show(IWin32Window owner)
