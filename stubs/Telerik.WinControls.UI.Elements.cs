@@ -54,7 +54,8 @@ namespace Telerik.WinControls.UI
         public RadPageViewPage Page { get; }
     }
 
-    /// <summary>The frame of a RadForm. The stand-in form keeps the window's own title bar, so these only hold values.</summary>
+    /// <summary>The frame of a RadForm. The stand-in form keeps the window's own title bar, so these only hold values
+    /// (RadForm shows the elements the program adds to SystemButtons as buttons of its own).</summary>
     public class RadFormElement : RadElement
     {
         internal RadFormElement()
@@ -70,8 +71,8 @@ namespace Telerik.WinControls.UI
         internal RadFormTitleBarElement()
         {
             Size = new Size(0, 30);
-            MinimizeButton.Size = new Size(30, 24);
-            CloseButton.Size = new Size(30, 24);
+            MinimizeButton.Size = new Size(30, 28);
+            CloseButton.Size = new Size(30, 28);
             SystemButtons.Children.Insert(0, MinimizeButton);
             SystemButtons.Children.Insert(1, CloseButton);
         }

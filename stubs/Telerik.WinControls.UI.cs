@@ -14,12 +14,42 @@ namespace Telerik.WinControls.UI
 {
     public class RadForm : Form, ISupportInitialize
     {
+        private int m_nTitleBarButtonsWidth;
+
+        public RadForm()
+        {
+            FormElement.TitleBar.SystemButtons.Children.ItemInserted += AddTitleBarButton;
+        }
+
         public RadFormElement FormElement { get; } = new RadFormElement();
         public RootRadElement RootElement { get; } = new RootRadElement();
         public string ThemeName { get; set; }
 
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
+
+        /// <summary>The window keeps its own title bar, so an element the program adds to the title bar's system buttons
+        /// is shown as a button at the top right of the window, with the element's text and size; it raises the element's Click.</summary>
+        private void AddTitleBarButton(RadElement element)
+        {
+            RadItem item = element as RadItem;
+            if (item == null || element == FormElement.TitleBar.MinimizeButton || element == FormElement.TitleBar.CloseButton)
+            {
+                return;
+            }
+            m_nTitleBarButtonsWidth += element.Size.Width;
+            Button cmdButton = new Button
+            {
+                Text = item.Text,
+                Size = element.Size,
+                Location = new Point(ClientSize.Width - m_nTitleBarButtonsWidth, 0),
+                Anchor = AnchorStyles.Top | AnchorStyles.Right
+            };
+            item.TextChanged += (sender, e) => cmdButton.Text = item.Text;
+            cmdButton.Click += (sender, e) => item.PerformClick();
+            Controls.Add(cmdButton);
+            cmdButton.BringToFront();
+        }
     }
 
     /// <summary>A Label that sizes itself to its text by default.</summary>

@@ -97,7 +97,10 @@ namespace Telerik.WinControls
         public void Insert(int nIndex, RadElement element)
         {
             m_lstItems.Insert(nIndex, element);
+            ItemInserted?.Invoke(element);
         }
+
+        internal event Action<RadElement> ItemInserted;
 
         internal int Count => m_lstItems.Count;
     }
@@ -120,9 +123,17 @@ namespace Telerik.WinControls
 
     public class RadItem : VisualElement
     {
+        private string m_szText = "";
+
         public event EventHandler Click;
 
-        public string Text { get; set; } = "";
+        public string Text
+        {
+            get { return m_szText; }
+            set { m_szText = value; TextChanged?.Invoke(this, EventArgs.Empty); }
+        }
+
+        internal event EventHandler TextChanged;
         public bool UseCompatibleTextRendering { get; set; }
 
         public void PerformClick()

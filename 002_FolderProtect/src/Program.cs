@@ -30,7 +30,20 @@ namespace FolderProtect
                     File.Copy(szFile, szTarget);
             }
 
-            Application.Run(new frmOutputWatermarkMain());
+            frmOutputWatermarkMain frmMain = new frmOutputWatermarkMain();
+            // Application.Run shows the window after its Load; the autorun start stays hidden in the tray.
+            if (!clsGlobal.clsGlobal.g_IsMaster)
+            {
+                EventHandler evtHide = null;
+                // Only after the first Load: Mono raises Load again when the window's handle is recreated.
+                evtHide = (sender, e) =>
+                {
+                    frmMain.Load -= evtHide;
+                    frmMain.BeginInvoke((MethodInvoker)frmMain.Hide);
+                };
+                frmMain.Load += evtHide;
+            }
+            Application.Run(frmMain);
         }
     }
 }
