@@ -29,11 +29,12 @@ namespace Telerik.WinControls.UI
         void ISupportInitialize.EndInit() { }
 
         /// <summary>The window keeps its own title bar, so an element the program adds to the title bar's system buttons
-        /// is shown as a button at the top right of the window, with the element's text and size; it raises the element's Click.</summary>
+        /// (the stand-in's own minimise and close elements are there before this form listens) is shown as a button at the
+        /// top right of the window, with the element's text and size; it raises the element's Click.</summary>
         private void AddTitleBarButton(RadElement element)
         {
             RadItem item = element as RadItem;
-            if (item == null || element == FormElement.TitleBar.MinimizeButton || element == FormElement.TitleBar.CloseButton)
+            if (item == null)
             {
                 return;
             }
