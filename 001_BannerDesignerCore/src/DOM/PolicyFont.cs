@@ -53,9 +53,9 @@ namespace BannerDesigner.Core.DOM
 								if (string.IsNullOrEmpty(str))
 									break;
 
-								// IsMatch finds six hex characters anywhere in the string, but
-								// parsing always starts at index 0.
-								var regex = new Regex("[01234567890abcdef]{6}", RegexOptions.IgnoreCase);
+								// Parsing starts at index 0, so the six hex characters must open
+								// the string.
+								var regex = new Regex("^[01234567890abcdef]{6}", RegexOptions.IgnoreCase);
 								if (!regex.IsMatch(str))
 									break;
 

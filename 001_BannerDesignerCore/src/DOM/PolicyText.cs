@@ -39,9 +39,9 @@ namespace BannerDesigner.Core.DOM
 		{
 			writer.WriteStartElement("text");
 
-			// A single space is written in place of empty text so the val attribute is never
-			// empty.
-			var val = this.Value.Trim();
+			// A single space is written in place of empty or unset text so the val attribute is
+			// never empty.
+			var val = this.Value?.Trim();
 			if (string.IsNullOrEmpty(val))
 				val = " ";
 

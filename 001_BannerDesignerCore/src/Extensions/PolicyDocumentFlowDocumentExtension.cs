@@ -130,9 +130,9 @@ namespace BannerDesigner.Core.Extensions
 						writer.WriteStartElement("context");
 						writer.WriteStartElement("font");
 
-						// A blank paragraph's style is taken from its first inline, which is
-						// assumed to exist.
-						var inline = para.Inlines.FirstInline;
+						// A blank paragraph's style is taken from its first inline, or from the
+						// paragraph itself when it holds none.
+						var inline = (TextElement)para.Inlines.FirstInline ?? para;
 
 						string str = null;
 						try

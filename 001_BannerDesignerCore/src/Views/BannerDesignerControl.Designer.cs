@@ -14,6 +14,10 @@ namespace BannerDesigner.Core.Views {
             if (disposing && (components != null)) {
                 components.Dispose();
             }
+            if (disposing && (_parentForm != null)) {
+                _parentForm.Deactivate -= this.OnFormDeactivated;
+                _parentForm.Activated -= this.OnFromActivated;
+            }
             base.Dispose(disposing);
         }
         

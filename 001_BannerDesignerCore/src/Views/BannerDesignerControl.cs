@@ -21,9 +21,13 @@ namespace BannerDesigner.Core.Views {
         /// </summary>
         protected override void OnLoad(EventArgs e) {
             base.OnLoad(e);
-            this.ParentForm.Deactivate += this.OnFormDeactivated;
-            this.ParentForm.Activated += this.OnFromActivated;
+            this._parentForm = this.ParentForm;
+            this._parentForm.Deactivate += this.OnFormDeactivated;
+            this._parentForm.Activated += this.OnFromActivated;
         }
+
+        // Kept so that Dispose can unhook the form's events after the control has left it.
+        private Form _parentForm;
 
         private void OnFromActivated(object sender, EventArgs e) {
             this._view.FixFocus(false);

@@ -594,7 +594,7 @@ namespace BannerDesigner.Core.Views
         }
         public void ApplyZoom(int value)
         {
-            if (value < 0)
+            if (value < 20)
             {
                 value = 20;
             }
@@ -848,6 +848,9 @@ namespace BannerDesigner.Core.Views
                             // within the limit.
                             _editor.Undo();
                         }));
+                        // This undo already takes back the whole edit, so the paragraph limit
+                        // must not queue a second one.
+                        return;
                     }
 
                 }
@@ -919,13 +922,28 @@ namespace BannerDesigner.Core.Views
                         // window overlapping the grid is captured as well.
                         graphics.CopyFromScreen((int)absolute0.X, (int)absolute0.Y, 0, 0, bitmap.Size);
                     }
-                    _bmp = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(
-                        bitmap.GetHbitmap(), IntPtr.Zero, Int32Rect.Empty,
-                           BitmapSizeOptions.FromEmptyOptions());
+                    IntPtr hBitmap = bitmap.GetHbitmap();
+                    try
+                    {
+                        _bmp = System.Windows.Interop.Imaging.CreateBitmapSourceFromHBitmap(
+                            hBitmap, IntPtr.Zero, Int32Rect.Empty,
+                               BitmapSizeOptions.FromEmptyOptions());
+                    }
+                    finally
+                    {
+                        DeleteObject(hBitmap);
+                    }
                 }
             }
-            catch { }
+            catch
+            {
+                // A failed capture leaves no image, so no earlier snapshot is shown as current.
+                _bmp = null;
+            }
         }
+
+        [System.Runtime.InteropServices.DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
         /// <summary>
         /// With an empty selection nothing is captured and the editor stays visible. Otherwise the
         /// captured image covers the editor until it gets focus again.
