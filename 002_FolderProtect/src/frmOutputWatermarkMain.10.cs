@@ -15,7 +15,8 @@ namespace FolderProtect
         /// <summary>
         /// Fills wm_data from a flat JSON object whose keys carry a prefix per slot (Img01_ to
         /// Img04_, Text01_ to Text04_, QRCode_). Returns false and leaves wm_data as it was when
-        /// the file is missing or empty.
+        /// the file is missing or empty, and returns false as well when it cannot be read or parsed
+        /// or a value does not convert.
         /// </summary>
         private bool LoadJSONFileForWatermark(string szJsonFile)
         {
@@ -175,6 +176,7 @@ namespace FolderProtect
             catch (Exception)
             {
                 contents = "";
+                return boolCheck;
             }
 
             return true;
@@ -219,6 +221,7 @@ namespace FolderProtect
             // instance.
             frmAddProcess.GetData += frmAddProcess_GetData;
             frmAddProcess.ShowDialog();
+            frmAddProcess.Dispose();
 
             if (ShadowTransForm is object)
             {
@@ -505,6 +508,7 @@ namespace FolderProtect
                 // cancelled dialog changes nothing.
                 txtQRCode.Paste(szValue);
             }
+            frm.Dispose();
         }
 
         private void cmdAddItems_EnabledChanged(object sender, EventArgs e)

@@ -571,9 +571,13 @@ namespace FolderProtect
             if (iZoom < 100)
             {
                 // Keeps width × zoom at 80000, so the banner still covers the 800-pixel view when
-                // shrunk: zoom 50 gives 1600, zoom 80 gives 1000. At 100 the formula would give
-                // 800, the width set in InitializeRTFDesigner.
+                // shrunk: zoom 50 gives 1600, zoom 80 gives 1000. From 100 up the width is 800,
+                // the width set in InitializeRTFDesigner.
                 view.BannerScreenWidth = (80000 / iZoom);
+            }
+            else
+            {
+                view.BannerScreenWidth = 800;
             }
         }
 
@@ -603,6 +607,7 @@ namespace FolderProtect
                 string strMetaTextValues = myfrmMeta.ReturnValue;
                 rtfMain.View.InsertText(strMetaTextValues);
             }
+            myfrmMeta.Dispose();
         }
 
         private string GetXMLFromRTFDesigner(BannerDesignerControl rtfCtrl)
